@@ -11,13 +11,13 @@ namespace ACStart
             {
                 // Resolved on every access, so messages go to whichever drawing is active at that
                 // moment.
-                return Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
+                return Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument?.Editor;
             }
         }
 
         public void Initialize()
         {
-            ed.WriteMessage("Modulo aggiuntivo TOPak (AC), caricato - Oggi 2!\n");
+            ed?.WriteMessage("Modulo aggiuntivo TOPak (AC), caricato - Oggi 2!\n");
         }
 
         public void Terminate()
@@ -50,6 +50,7 @@ namespace ACStart
 			dlg.m_Codici = apath == null ? string.Empty : apath;
 
 			dlg.ShowDialog();
+			dlg.Dispose();
         }
     }
 }

@@ -8,7 +8,7 @@ namespace TOPak.Net.dll
         public string m_Province;
         public string m_Codici;
 
-        private ComboBox m_cbProvince = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Top };
+        private ComboBox m_cbProvince = new ComboBox { Dock = DockStyle.Top };
         private ListBox m_lbCodici = new ListBox { Dock = DockStyle.Fill };
 
         public LandXMLDlg()

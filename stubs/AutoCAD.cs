@@ -1,4 +1,4 @@
-// Stand-in for AutoCAD, the host program: the members that the plug-in calls, and its start.
+// Stand-in for AutoCAD, the host program: the members the plug-in calls, and its start.
 namespace Autodesk.AutoCAD.Runtime
 {
     public interface IExtensionApplication { void Initialize(); void Terminate(); }
@@ -19,7 +19,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         public static HostApplicationServices Current = new HostApplicationServices();
 
-        public string FindFile(string name, Database db, FindFileHint hint) => System.IO.File.Exists(name) ? System.IO.Path.GetFullPath(name) : null;
+        public string FindFile(string name, Database db, FindFileHint hint) => System.IO.File.Exists(name) ? name : null;
     }
 }
 
